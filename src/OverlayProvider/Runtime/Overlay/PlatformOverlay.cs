@@ -1,0 +1,6 @@
+namespace Platform
+{
+    public class PlatformOverlay : PlatformProvider<IOverlayProvider>
+    {
+    }
+}
