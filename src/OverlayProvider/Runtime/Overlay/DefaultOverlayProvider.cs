@@ -8,6 +8,9 @@ namespace Platform
         [RuntimeInitializeOnLoadMethod]
         private static void Init()
         {
+            var providerObject = new GameObject(nameof(DefaultOverlayProvider));
+            DontDestroyOnLoad(providerObject);
+            PlatformOverlay.SetProvider(providerObject.AddComponent<DefaultOverlayProvider>());
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace Platform
+{
+    public interface IPlatformProvider
+    {
+        void Initialize();
+        void Update();
+        void Shutdown();
+    }
+}
